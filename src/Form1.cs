@@ -2196,6 +2196,7 @@ namespace CFGCreatorsclanmod
                 sw.WriteLine("map " + this.map.Text);
                 sw.WriteLine("");
                 sw.WriteLine("// Clanmod commands");
+                sw.WriteLine("set dmflags \"" + DMFlags.Text + "\"");
                 // All clan mod settings are written with quoted values, including numeric ones
                 // like the motd time and the duel values. Only the checkboxes turn into fixed "1"
                 // or "0" strings.

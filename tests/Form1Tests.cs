@@ -51,6 +51,7 @@ namespace CFGCreatorsclanmod.Tests
 			Find<TrackBar>("Maxforcerank").Value = 5;
 			Find<ComboBox>("map").SelectedItem = "ffa_bespin ";
 			Find<CheckBox>("PureChecked").Checked = true;
+			Find<TextBox>("DMFlags").Text = "8";
 			Find<TextBox>("Clantag").Text = "|Test|";
 			Find<TextBox>("lvl2pass").Text = "knightpw";
 
@@ -63,6 +64,7 @@ namespace CFGCreatorsclanmod.Tests
 			Assert.Contains("map ffa_bespin ", lines);
 			Assert.Contains("sv_pure 1", lines);
 			Assert.Contains("g_saberLock 0", lines);
+			Assert.Equal("set dmflags \"8\"", lines[Array.IndexOf(lines, "// Clanmod commands") + 1]);
 			Assert.Contains("set cm_clanTag \"|Test|\"", lines);
 			Assert.Contains("set cm_adminPassword2 \"knightpw\"", lines);
 			Assert.Equal("exec sayings.cfg", lines[lines.Length - 1]);
