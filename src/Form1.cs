@@ -2050,9 +2050,21 @@ namespace CFGCreatorsclanmod
         void Generate_Click(object sender, EventArgs e)
         {
             // The relative path puts server.cfg in the current working folder, and false
-            // overwrites any existing file there. An I/O failure throws out of this handler, and a
-            // partly written file may remain.
-            using (StreamWriter sw = new StreamWriter("server.cfg", false)) 
+            // overwrites any existing file there. If the file cannot be opened, for example
+            // because it is read-only or in use, a message says why and the window keeps its
+            // values. A failure while writing throws out of this handler, and a partly written
+            // file may remain.
+            StreamWriter sw;
+            try
+            {
+                sw = new StreamWriter("server.cfg", false);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            using (sw)
             {
                 sw.WriteLine("// server.CFG for clanmod 2.02");
                 sw.WriteLine("// Created by the CFG Creator");
@@ -2307,8 +2319,19 @@ namespace CFGCreatorsclanmod
         void Generate2_Click(object sender, EventArgs e)
         {
             // The sayings file is also written to the working folder and overwrites any earlier
-            // copy. It does not depend on server.cfg having been generated first.
-            using (StreamWriter sw = new StreamWriter("sayings.cfg", false)) 
+            // copy. It does not depend on server.cfg having been generated first. A file that
+            // cannot be opened is reported in the same way.
+            StreamWriter sw;
+            try
+            {
+                sw = new StreamWriter("sayings.cfg", false);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            using (sw)
             {
                 sw.WriteLine("// sayings.CFG for clanmod 2.02");
                 sw.WriteLine("// Created by the CFG Creator");

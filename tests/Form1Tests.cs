@@ -41,6 +41,32 @@ namespace CFGCreatorsclanmod.Tests
 			return File.ReadAllLines(file);
 		}
 
+		/// <summary>
+		/// Presses the button while another program holds the file open, closes the message box
+		/// that should appear and tells whether one did.
+		/// </summary>
+		private bool PressWhileInUse(string button, string file)
+		{
+			bool reported = false;
+			using (Timer timer = new Timer { Interval = 100 })
+			using (new FileStream(file, FileMode.Create, FileAccess.Write, FileShare.None))
+			{
+				timer.Tick += delegate
+				{
+					Form shown = Application.OpenForms[Application.OpenForms.Count - 1];
+					if (shown != this.form)
+					{
+						reported = true;
+						shown.Close();
+					}
+				};
+				timer.Start();
+				Find<TabControl>("Tabs").SelectedTab = Find<TabPage>("TabsCFG");
+				Find<Button>(button).PerformClick();
+			}
+			return reported;
+		}
+
 		[Fact]
 		public void ServerCfgHoldsTheValuesOfBothSettingsTabs()
 		{
@@ -67,6 +93,8 @@ namespace CFGCreatorsclanmod.Tests
 			Assert.Contains("set cm_clanTag \"|Test|\"", lines);
 			Assert.Contains("set cm_adminPassword2 \"knightpw\"", lines);
 			Assert.Equal("exec sayings.cfg", lines[lines.Length - 1]);
+
+			Assert.True(PressWhileInUse("Generate", "server.cfg"));
 		}
 
 		[Fact]
@@ -95,6 +123,7 @@ namespace CFGCreatorsclanmod.Tests
 			Assert.Contains("seta cm_empower_on_saying \"is mighty\"", lines);
 			Assert.Contains("seta cm_slap_saying \"got slapped\"", lines);
 			Assert.Contains("seta cm_AdminLogout3_saying \"left the council\"", lines);
+			Assert.True(PressWhileInUse("Generate2", "sayings.cfg"));
 		}
 	}
 }
