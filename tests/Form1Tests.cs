@@ -34,10 +34,15 @@ namespace CFGCreatorsclanmod.Tests
 			return (T)this.form.Controls.Find(name, true)[0];
 		}
 
-		private string[] Press(string button, string file)
+		private void Click(string button)
 		{
 			Find<TabControl>("Tabs").SelectedTab = Find<TabPage>("TabsCFG");
 			Find<Button>(button).PerformClick();
+		}
+
+		private string[] Press(string button, string file)
+		{
+			Click(button);
 			return File.ReadAllLines(file);
 		}
 
@@ -61,8 +66,7 @@ namespace CFGCreatorsclanmod.Tests
 					}
 				};
 				timer.Start();
-				Find<TabControl>("Tabs").SelectedTab = Find<TabPage>("TabsCFG");
-				Find<Button>(button).PerformClick();
+				Click(button);
 			}
 			return reported;
 		}
