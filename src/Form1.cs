@@ -45,7 +45,7 @@ namespace CFGCreatorsclanmod
         private TrackBar Maxforcerank;
         private Label MaxforcerankText;
         private TextBox Forceregentime;
-        private Label forcergentimeText;
+        private Label forceregentimeText;
         private CheckBox PureChecked;
         private Label FraglimitText;
         private Label label3;
@@ -219,7 +219,7 @@ namespace CFGCreatorsclanmod
             this.Maxforcerank = new System.Windows.Forms.TrackBar();
             this.MaxforcerankText = new System.Windows.Forms.Label();
             this.Forceregentime = new System.Windows.Forms.TextBox();
-            this.forcergentimeText = new System.Windows.Forms.Label();
+            this.forceregentimeText = new System.Windows.Forms.Label();
             this.PureChecked = new System.Windows.Forms.CheckBox();
             this.FraglimitText = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
@@ -710,15 +710,15 @@ namespace CFGCreatorsclanmod
             this.Forceregentime.Text = "200";
             this.Forceregentime.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // forcergentimeText
+            // forceregentimeText
             // 
-            this.forcergentimeText.AutoSize = true;
-            this.forcergentimeText.Location = new System.Drawing.Point(242, 73);
-            this.forcergentimeText.Name = "forcergentimeText";
-            this.forcergentimeText.Size = new System.Drawing.Size(121, 13);
-            this.forcergentimeText.TabIndex = 35;
-            this.forcergentimeText.Text = "Force regeneration time:";
-            this.forcergentimeText.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.forceregentimeText.AutoSize = true;
+            this.forceregentimeText.Location = new System.Drawing.Point(242, 73);
+            this.forceregentimeText.Name = "forceregentimeText";
+            this.forceregentimeText.Size = new System.Drawing.Size(121, 13);
+            this.forceregentimeText.TabIndex = 35;
+            this.forceregentimeText.Text = "Force regeneration time:";
+            this.forceregentimeText.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // PureChecked
             // 
@@ -811,7 +811,7 @@ namespace CFGCreatorsclanmod
             this.TabsDefault.Controls.Add(this.Motd);
             this.TabsDefault.Controls.Add(this.PureChecked);
             this.TabsDefault.Controls.Add(this.slotsText);
-            this.TabsDefault.Controls.Add(this.forcergentimeText);
+            this.TabsDefault.Controls.Add(this.forceregentimeText);
             this.TabsDefault.Controls.Add(this.MaxrateText);
             this.TabsDefault.Controls.Add(this.Forceregentime);
             this.TabsDefault.Controls.Add(this.TimelimitText);
