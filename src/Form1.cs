@@ -2076,7 +2076,7 @@ namespace CFGCreatorsclanmod
                 sw.WriteLine("seta sv_hostname \"" + this.Servername.Text + "\"");
                 // Slots has a MaxLength of 2, which limits typed input to two characters. The text
                 // is still not checked to be numeric.
-                sw.WriteLine("seta sv_maxclients " + Slots.Text + "");
+                sw.WriteLine("seta sv_maxclients " + Slots.Text);
                 sw.WriteLine("seta g_motd \"" + this.Motd.Text + "\"");
                 // The rcon line is written only while the box is checked. When the box is
                 // unchecked, the file has no rconpassword line, even if the read-only field holds
