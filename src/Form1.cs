@@ -181,7 +181,8 @@ namespace CFGCreatorsclanmod
         }
 
         /// <summary>
-        /// InitializeComponent
+        /// This creates the controls of the four tabs, sets their starting values and wires their
+        /// events.
         /// </summary>
 		private void InitializeComponent()
 		{
